@@ -1,0 +1,5 @@
+namespace Agilent.B1500.DataModels {
+	public interface IQualifiedDouble {
+		double Value { get; }
+	}
+}

@@ -1,0 +1,4 @@
+namespace Agilent.B1500.DataModels {
+	public class PhysicalUnit {
+	}
+}
