@@ -79,6 +79,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Functions.ServiceInterfa
 			Assert.Equal(CmuCorrectionFrequencySet.MaxCount, points.ToArray().Length);
 			series.StepCount=null;
 			series.Start=null;
+			series.Stop=null;
 			Assert.Equal(new[]{1000.0, 5e6}, Values(points.ToArray()));
 			Assert.Throws<ArgumentOutOfRangeException>(() => series.Scale=new Descriptor("LINEAR"));
 		}

@@ -71,7 +71,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Functions.ServiceInterfa
 		IQualifiedDouble ICmuCorrectionFrequencySeries.Stop {
 			get {return CreateValue(stop);}
 			set {
-				stop=value==null ? MinValue : CreateValue(value.Value).Value;
+				stop=value==null ? MaxValue : CreateValue(value.Value).Value;
 			}
 		}
 		public double Stop {
