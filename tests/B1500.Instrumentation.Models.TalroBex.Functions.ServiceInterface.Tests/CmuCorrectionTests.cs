@@ -21,7 +21,9 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Functions.ServiceInterfa
 			list.Add(new Hz(1234.5678));
 			list.Add(new Hz(1234.5678));
 			list.Add(new Hz(2000));
+			list.Add(new Hz(3000.0004));
 			list.Remove(new Hz(2000));
+			list.Remove(new Hz(3000.0004));
 			Assert.Equal(new[]{1234.568, 1000000}, Values(list.ToArray()));
 		}
 

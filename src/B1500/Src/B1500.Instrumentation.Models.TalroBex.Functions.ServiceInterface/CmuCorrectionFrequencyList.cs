@@ -69,7 +69,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Functions.ServiceInterfa
 
 		public void Remove(IQualifiedDouble value) {
 			if (values.Count>MinCount) {
-				values.Remove(value);
+				values.Remove(CreateValue(value.Value));
 			}
 		}
 
