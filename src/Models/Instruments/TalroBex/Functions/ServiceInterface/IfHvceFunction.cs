@@ -32,7 +32,8 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Functions.ServiceInterfa
                 /// "Slot is not empty"
                 /// "installed".
                 /// </value>
-                string Status { get; }                /// <summary>
+                string Status { get; }
+                /// <summary>
 		/// Gets whether the self test is executable.
                 /// </summary>
                 bool SelfTestExecutable { get; }
