@@ -93,8 +93,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Functions.ServiceInterfa
 		private static double[] CreateDoubleArray(ArrayList values) {
 			double[] r=new double[values.Count];
 			for (int i=0; i<r.Length; i++) {
-				ResolutionRangingQualifiedDouble v=(ResolutionRangingQualifiedDouble)values[i];
-				r[i]=v.Value;
+				r[i]=((ResolutionRangingQualifiedDouble)values[i]).Value;
 			}
 			return r;
 		}
@@ -111,8 +110,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Functions.ServiceInterfa
 		}
 
 		private static int Compare(ICmuCorrectionFrequencyList x, ICmuCorrectionFrequencyList y) {
-			int r;
-			r=x.Count.CompareTo(y.Count);
+			int r=x.Count.CompareTo(y.Count);
 			if (r!=0) {
 				return r;
 			}

@@ -135,7 +135,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Functions.ServiceInterfa
 				default:
 					break;
 			}
-			throw new System.InvalidOperationException();
+			throw new InvalidOperationException();
 		}
 
 		protected override string GetName() {
